@@ -1010,7 +1010,7 @@ namespace AnotherBlock
 
 				RegistryKey rk = Registry.LocalMachine;
 				// The key is opened writable because the loop below writes to it with SetValue.
-				RegistryKey sk=rk.OpenSubKey("SOFTWARE\\Example Games\\Another Block",true);
+				RegistryKey sk=rk.OpenSubKey("SOFTWARE\\Example Games Co\\Another Block",true);
 
 				numHighScores=Convert.ToInt32(sk.GetValue("NumHighScores").ToString());
 

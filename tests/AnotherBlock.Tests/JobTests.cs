@@ -269,6 +269,39 @@ namespace AnotherBlock.Tests
 		}
 
 		[Fact]
+		public void HighScoresListsTheTableAndResetErasesItOnlyWhenConfirmed()
+		{
+			using (AnotherBlockMain main = Driver.FirstStart())
+			{
+				Store(1, "Bob", "100");
+				Store(2, "Ann", "40");
+				string table = null, afterNo = null;
+				Driver.WhenShown<HighScore>(dialog =>
+				{
+					table = Table(dialog);
+					Driver.AnswerMessageBox("No");
+					Driver.PressButton(dialog, "butReset");
+					afterNo = Value("HighScoreName1") + Value("HighScore1");
+					Driver.PressButton(dialog, "butOk");
+				});
+				Driver.Click(main, "mnuHighScores");
+
+				Assert.Equal("Bob100 Ann40 0 ", table);
+				Assert.Equal("Bob100", afterNo);
+
+				Driver.WhenShown<HighScore>(dialog =>
+				{
+					Driver.AnswerMessageBox("Yes");
+					Driver.PressButton(dialog, "butReset");
+				});
+				Driver.Click(main, "mnuHighScores");
+
+				for (int i = 1; i <= 10; i++)
+					Assert.Equal(" 0", Value("HighScoreName" + i) + " " + Value("HighScore" + i));
+			}
+		}
+
+		[Fact]
 		public void OptionsAreSavedAtOnceAndReadBackAtTheNextStart()
 		{
 			using (AnotherBlockMain main = Driver.FirstStart())
