@@ -31,6 +31,15 @@ namespace AnotherBlock.Tests
 		}
 
 		/// <summary>
+		/// All ten high-score entries in the registry have an empty name and score 0.
+		/// </summary>
+		private static void AssertTableEmpty()
+		{
+			for (int i = 1; i <= 10; i++)
+				Assert.Equal(" 0", Value("HighScoreName" + i) + " " + Value("HighScore" + i));
+		}
+
+		/// <summary>
 		/// The first three rows of the high-score dialog.
 		/// </summary>
 		private static string Table(HighScore dialog)
@@ -63,8 +72,7 @@ namespace AnotherBlock.Tests
 
 			Assert.Equal("Another Block {Width=210, Height=420}{Width=126, Height=126} 0 0 1 sounds True music TrueTrue clockwise TrueFalse pause False", window);
 			Assert.Equal("10 clockwise 1 1", Value("NumHighScores") + " " + Value("Rotate") + " " + Value("Sounds") + " " + Value("Music"));
-			for (int i = 1; i <= 10; i++)
-				Assert.Equal(" 0", Value("HighScoreName" + i) + " " + Value("HighScore" + i));
+			AssertTableEmpty();
 		}
 
 		[Fact]
@@ -296,8 +304,7 @@ namespace AnotherBlock.Tests
 				});
 				Driver.Click(main, "mnuHighScores");
 
-				for (int i = 1; i <= 10; i++)
-					Assert.Equal(" 0", Value("HighScoreName" + i) + " " + Value("HighScore" + i));
+				AssertTableEmpty();
 			}
 		}
 
