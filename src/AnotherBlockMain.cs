@@ -575,6 +575,7 @@ namespace AnotherBlock
 		private void mnuStartGame_Click(object sender, System.EventArgs e)
 		{
 			game = new Game();
+			this.Text = Application.ProductName;
 			this.lblScore.Text = game.Score.ToString();
 			this.lblLines.Text = game.Lines.ToString();
 			this.lblLevel.Text = game.Level.ToString();
@@ -765,6 +766,7 @@ namespace AnotherBlock
 			if (startAt.Level > 0)
 			{
 				this.game = new Game (startAt.Level);
+				this.Text = Application.ProductName;
 				this.lblScore.Text = this.game.Score.ToString();
 				this.lblLines.Text = this.game.Lines.ToString();
 				this.lblLevel.Text = this.game.Level.ToString();

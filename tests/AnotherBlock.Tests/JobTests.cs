@@ -199,6 +199,9 @@ namespace AnotherBlock.Tests
 				Driver.Call(main, "OnLostFocus", EventArgs.Empty);
 				Assert.Equal(GameState.Paused, Driver.Game(main).GameState);
 				Assert.Equal("Another Block - Paused", main.Text);
+
+				Driver.Click(main, "mnuStartGame");
+				Assert.Equal("Another Block", main.Text);
 			}
 		}
 
@@ -207,6 +210,8 @@ namespace AnotherBlock.Tests
 		{
 			using (AnotherBlockMain main = Driver.FirstStart())
 			{
+				Driver.Click(main, "mnuStartGame");
+				Driver.Click(main, "mnuPause");
 				Driver.WhenShown<StartAt>(dialog =>
 				{
 					Driver.Get<NumericUpDown>(dialog, "txtLevelStart").Value = 5;
@@ -216,6 +221,7 @@ namespace AnotherBlock.Tests
 				Game game = Driver.Game(main);
 
 				Assert.Equal(5, game.Level);
+				Assert.Equal("Another Block", main.Text);
 				Assert.Equal("0 0 5", Labels(main));
 				Assert.Equal((int)((Math.Pow(0.6, 5) + .05) * 1000), Driver.Get<Timer>(main, "tmrTimer").Interval);
 
