@@ -289,6 +289,7 @@ namespace AnotherBlock
             if (RegSubKey!=null)
             {
                 String strPath = RegSubKey.GetValue("Path").ToString();
+                RegSubKey.Close();
                 System.Diagnostics.Process Proc = new System.Diagnostics.Process();
                 Proc.StartInfo.FileName = strPath;
                 Proc.Start();

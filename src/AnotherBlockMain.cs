@@ -773,6 +773,10 @@ namespace AnotherBlock
 				this.mnuPause.Enabled = true;
 				this.tmrTimer.Interval = (int) ((Math.Pow (0.6, game.Level) + .05) * 1000);
 				this.tmrTimer.Start();
+				if (this.mnuMusic.Checked)
+				{
+					this.soundMusic.Play();
+				}
 				this.picPlayingField.Invalidate();
 				this.picNextBlock.Invalidate();
 			}
@@ -912,7 +916,7 @@ namespace AnotherBlock
 			else
 			{
 				//it doesn't exist, so create it
-				localMachine.CreateSubKey (@"SOFTWARE\Example Games Co\Another Block");
+				key = localMachine.CreateSubKey (@"SOFTWARE\Example Games Co\Another Block");
 				//do the registry checkout again
 				CheckForRegistryEntries();
 			}
@@ -937,10 +941,12 @@ namespace AnotherBlock
 				HighScoreEntry highScoreEntry = new HighScoreEntry();
 				highScoreEntry.Name = key.GetValue("HighScoreName"+position).ToString();
 				highScoreEntry.Score = Convert.ToInt32 (key.GetValue("HighScore"+position));
+				key.Close();
 				return highScoreEntry;
 			}
 			else
 			{
+				key.Close();
 				throw new ArgumentException ("The argument position is larger than the number of high scores kept in the registry.");
 			}
 

@@ -17,23 +17,24 @@ namespace AnotherBlock
         private short left;
         private BlockType blockType = 0;
         /// <summary>
-        /// Each Block loads all fourteen images from disk when it is constructed, so the images
-        /// folder must sit next to the working directory or construction throws.
+        /// The fourteen images are loaded from disk once, when the Block class is first used, and
+        /// shared by every Block, so the images folder must sit in the working directory or
+        /// construction throws.
         /// </summary>
-        private Image blockImage01 = Image.FromFile("images/block01.gif");
-        private Image blockImage02 = Image.FromFile("images/block02.gif");
-        private Image blockImage03 = Image.FromFile("images/block03.gif");
-        private Image blockImage04 = Image.FromFile("images/block04.gif");
-        private Image blockImage05 = Image.FromFile("images/block05.gif");
-        private Image blockImage06 = Image.FromFile("images/block06.gif");
-        private Image blockImage07 = Image.FromFile("images/block07.gif");
-        private Image blockImage08 = Image.FromFile("images/block08.gif");
-        private Image blockImage09 = Image.FromFile("images/block09.gif");
-        private Image blockImage10 = Image.FromFile("images/block10.gif");
-        private Image blockImage11 = Image.FromFile("images/block11.gif");
-        private Image blockImage12 = Image.FromFile("images/block12.gif");
-        private Image blockImage13 = Image.FromFile("images/block13.gif");
-        private Image blockImage14 = Image.FromFile("images/block14.gif");
+        private static Image blockImage01 = Image.FromFile("images/block01.gif");
+        private static Image blockImage02 = Image.FromFile("images/block02.gif");
+        private static Image blockImage03 = Image.FromFile("images/block03.gif");
+        private static Image blockImage04 = Image.FromFile("images/block04.gif");
+        private static Image blockImage05 = Image.FromFile("images/block05.gif");
+        private static Image blockImage06 = Image.FromFile("images/block06.gif");
+        private static Image blockImage07 = Image.FromFile("images/block07.gif");
+        private static Image blockImage08 = Image.FromFile("images/block08.gif");
+        private static Image blockImage09 = Image.FromFile("images/block09.gif");
+        private static Image blockImage10 = Image.FromFile("images/block10.gif");
+        private static Image blockImage11 = Image.FromFile("images/block11.gif");
+        private static Image blockImage12 = Image.FromFile("images/block12.gif");
+        private static Image blockImage13 = Image.FromFile("images/block13.gif");
+        private static Image blockImage14 = Image.FromFile("images/block14.gif");
 
         /// <summary>
         /// Next(1, 8) yields 1..7, so Undefined (0) is never picked; the seven values must match

@@ -1022,6 +1022,7 @@ namespace AnotherBlock
 					// The score is written as the text "0" rather than as a number.
 					sk.SetValue("HighScore"+control.ToString(),"0");
 				}
+				sk.Close();
 
 				// The labels are not redrawn after the reset, so the dialog closes instead of
 				// showing the erased entries.

@@ -55,7 +55,9 @@ namespace AnotherBlock {
 			bool retVal = false;
 			
 			try {
-				soundBuffer = soundDevice.LoadStream(fileName, 0, 0, 0);
+				AdvancedChannel loadedBuffer = soundDevice.LoadStream(fileName, 0, 0, 0);
+				Dispose();
+				soundBuffer = loadedBuffer;
 				retVal = true;
 			} catch {}
 			
