@@ -15,7 +15,7 @@ namespace AnotherBlock
         private Brick[,] shape;
         private short top;
         private short left;
-        private BlockType blockType = 0;
+        private BlockType blockType = BlockType.Undefined;
         /// <summary>
         /// The fourteen images are loaded from disk once, when the Block class is first used, and
         /// shared by every Block, so the images folder must sit in the working directory or
@@ -43,8 +43,7 @@ namespace AnotherBlock
         public Block()
         {
             // random block type
-            BlockType randomBlockType = (BlockType)rand.Next(1, 8);
-            this.BlockType = randomBlockType;
+            this.BlockType = (BlockType)rand.Next(1, 8);
         }
 
         /// <summary>
@@ -344,8 +343,7 @@ namespace AnotherBlock
                         {
                             // Clockwise mapping sends (i, j) to (Height - 1 - j, i). For a 3x2
                             // block, cell (0,0) moves to (1,0) and cell (2,1) moves to (0,2).
-                            ref Brick relativeTemp = ref tempShape[Height - 1 - j, i];
-                            relativeTemp = Shape[i, j];
+                            tempShape[Height - 1 - j, i] = Shape[i, j];
                         }
                     }
                     // The copy loops read the old Width and Height, so the properties change only
@@ -368,8 +366,7 @@ namespace AnotherBlock
                         {
                             // Counter-clockwise mapping sends (i, j) to (j, Width - 1 - i). For a
                             // 3x2 block, cell (0,0) moves to (0,2).
-                            ref Brick relativeTemp = ref tempShape[j, Width - 1 - i];
-                            relativeTemp = Shape[i, j];
+                            tempShape[j, Width - 1 - i] = Shape[i, j];
                         }
                     }
                     Width = newWidth;

@@ -354,8 +354,7 @@ namespace AnotherBlock
                 {
                     // Each row is copied from the one above it, from the cleared row upward, so
                     // rows above shift down and the rows below are untouched.
-                    ref Brick relativeBrick = ref pile[i, j];
-                    relativeBrick = pile[i, j - 1];
+                    pile[i, j] = pile[i, j - 1];
                 }
             }
             // clear topmost line
