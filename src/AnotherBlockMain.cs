@@ -848,7 +848,7 @@ namespace AnotherBlock
 		
 		private void CheckForRegistryEntries()
 		{
-			int numHighScores, highScore;
+			int numHighScores;
 			RegistryKey localMachine = Registry.LocalMachine;
 			RegistryKey key = localMachine.OpenSubKey (@"SOFTWARE\Example Games Co\Another Block", true);
 			if (key != null)

@@ -130,7 +130,7 @@ namespace AnotherBlock
         /// </summary>
         public void RotateCurrentBlock(bool clockwise)
         {
-            bool rotated = false;
+            bool overlaps = false;
 
             // rotate shape
             // rotate back rotated shape if overlying with pile
@@ -142,10 +142,10 @@ namespace AnotherBlock
                     int x = currentBlock.Left + i;
                     int y = currentBlock.Top + 1 + j;
                     if (currentBlock.Shape[i, j].Filled && pile[x, y].Filled)
-                        rotated = true; // block overlies with pile
+                        overlaps = true; // block overlies with pile
                 }
             }
-            if (rotated) // rotate back
+            if (overlaps) // rotate back
                 currentBlock.Rotate(!clockwise);
         }
 

@@ -1016,11 +1016,11 @@ namespace AnotherBlock
 
 				// The bound comes from the stored NumHighScores value, and the keys are numbered
 				// from 1 to match the label rows. A count of zero clears nothing.
-				for (int control=1; control<=numHighScores; control++)
+				for (int i=1; i<=numHighScores; i++)
 				{
-					sk.SetValue("HighScoreName"+control.ToString(),"");
+					sk.SetValue("HighScoreName"+i.ToString(),"");
 					// The score is written as the text "0" rather than as a number.
-					sk.SetValue("HighScore"+control.ToString(),"0");
+					sk.SetValue("HighScore"+i.ToString(),"0");
 				}
 				sk.Close();
 
